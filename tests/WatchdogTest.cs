@@ -21,7 +21,7 @@ public class WatchdogTest
                 sleeps[i] = Process.Start(Path.Combine(dir, names[i]), "300");
             }
 
-            string program = Path.Combine(AppContext.BaseDirectory, "001_part");
+            string program = Path.Combine(AppContext.BaseDirectory, "Watchdog");
             first = Process.Start(program);
             System.Threading.Thread.Sleep(2000);
             second = Process.Start(program);
