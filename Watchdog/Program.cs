@@ -33,10 +33,7 @@ class Program
                 if (found == false)
                 {
                     Thread.Sleep(30000);
-                    Process[] pro_s;
-
-                    pro_s = Process.GetProcesses();
-                    foreach (Process p1 in pro_s)
+                    foreach (Process p1 in Process.GetProcesses())
                     {
                         try
                         {
