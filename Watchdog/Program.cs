@@ -18,11 +18,11 @@ class Program
                 Thread.Sleep(10000);
 
                 bool found = false;
-                foreach (Process p1 in Process.GetProcesses())
+                foreach (Process process in Process.GetProcesses())
                 {
                     try
                     {
-                        if (p1.MainWindowHandle != System.IntPtr.Zero && p1.SessionId != 0 && p1.Responding == true && p1.ProcessName.Contains("ExamStudent"))
+                        if (process.MainWindowHandle != System.IntPtr.Zero && process.SessionId != 0 && process.Responding == true && process.ProcessName.Contains("ExamStudent"))
                         {
                             found = true;
                         }
@@ -33,11 +33,11 @@ class Program
                 if (found == false)
                 {
                     Thread.Sleep(30000);
-                    foreach (Process p1 in Process.GetProcesses())
+                    foreach (Process process in Process.GetProcesses())
                     {
                         try
                         {
-                            if (p1.MainWindowHandle != System.IntPtr.Zero && p1.SessionId != 0 && p1.Responding == true && p1.ProcessName.Contains("ExamStudent"))
+                            if (process.MainWindowHandle != System.IntPtr.Zero && process.SessionId != 0 && process.Responding == true && process.ProcessName.Contains("ExamStudent"))
                             {
                                 found = true;
                             }
@@ -48,33 +48,33 @@ class Program
 
                 if (found == false)
                 {
-                    foreach (Process p1 in Process.GetProcesses())
+                    foreach (Process process in Process.GetProcesses())
                     {
                         try
                         {
-                            if (p1.SessionId != 0 && p1.Responding == true)
+                            if (process.SessionId != 0 && process.Responding == true)
                             {
-                                if (p1.ProcessName.Contains("Application"))
+                                if (process.ProcessName.Contains("Application"))
                                 {
-                                    Process.GetProcessById(p1.Id).Kill();
+                                    Process.GetProcessById(process.Id).Kill();
                                 }
 
-                                if (p1.ProcessName.Contains("judgement"))
+                                if (process.ProcessName.Contains("judgement"))
                                 {
-                                    Process.GetProcessById(p1.Id).Kill();
+                                    Process.GetProcessById(process.Id).Kill();
                                 }
                             }
                         }
                         catch { }
                     }
 
-                    foreach (Process p1 in Process.GetProcesses())
+                    foreach (Process process in Process.GetProcesses())
                     {
                         try
                         {
-                            if (p1.SessionId != 0 && p1.Responding == true && p1.ProcessName.Contains("AppCheckClose"))
+                            if (process.SessionId != 0 && process.Responding == true && process.ProcessName.Contains("AppCheckClose"))
                             {
-                                Process.GetProcessById(p1.Id).Kill();
+                                Process.GetProcessById(process.Id).Kill();
                             }
                         }
                         catch { }
